@@ -1,0 +1,36 @@
+using System;
+using System.Linq;
+using System.Data.Objects;
+
+namespace QueryPerformance
+{
+    class Program
+    {
+        /// <summary>
+        /// Compiled once and reused across contexts; each call runs only when its result is
+        /// enumerated.
+        /// </summary>
+        static Func<SchoolEntities, int, IQueryable<Course>> compiledQuery =
+            CompiledQuery.Compile((SchoolEntities ctx, int did) =>
+                from c in ctx.Courses
+                where c.DepartmentID == did
+                select c);  // select all properties
+
+        private static void GetCourses(int DepartmentId)
+        {
+            using (var ctx = new SchoolEntities())
+            {
+                // Must be enumerated before ctx is disposed.
+                foreach (var course in compiledQuery(ctx, DepartmentId))
+                {
+                    Console.WriteLine(course.Title);
+                }
+            }
+        }
+
+        static void Main(string[] args)
+        {
+            GetCourses(1);
+        }
+    }
+}
