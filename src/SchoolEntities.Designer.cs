@@ -1,10 +1,24 @@
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+[assembly: EdmRelationshipAttribute("SchoolModel", "FK_Course_Department", "Department", RelationshipMultiplicity.One, typeof(QueryPerformance.Department), "Course", RelationshipMultiplicity.Many, typeof(QueryPerformance.Course), true)]
+[assembly: EdmRelationshipAttribute("SchoolModel", "FK_OnlineCourse_Course", "Course", RelationshipMultiplicity.One, typeof(QueryPerformance.Course), "OnlineCourse", RelationshipMultiplicity.ZeroOrOne, typeof(QueryPerformance.OnlineCourse), true)]
+[assembly: EdmRelationshipAttribute("SchoolModel", "FK_OnsiteCourse_Course", "Course", RelationshipMultiplicity.One, typeof(QueryPerformance.Course), "OnsiteCourse", RelationshipMultiplicity.ZeroOrOne, typeof(QueryPerformance.OnsiteCourse), true)]
+[assembly: EdmRelationshipAttribute("SchoolModel", "FK_StudentGrade_Course", "Course", RelationshipMultiplicity.One, typeof(QueryPerformance.Course), "StudentGrade", RelationshipMultiplicity.Many, typeof(QueryPerformance.StudentGrade), true)]
+[assembly: EdmRelationshipAttribute("SchoolModel", "FK_StudentGrade_Student", "Person", RelationshipMultiplicity.One, typeof(QueryPerformance.Person), "StudentGrade", RelationshipMultiplicity.Many, typeof(QueryPerformance.StudentGrade), true)]
+[assembly: EdmRelationshipAttribute("SchoolModel", "FK_OfficeAssignment_Person", "Person", RelationshipMultiplicity.One, typeof(QueryPerformance.Person), "OfficeAssignment", RelationshipMultiplicity.ZeroOrOne, typeof(QueryPerformance.OfficeAssignment), true)]
+[assembly: EdmRelationshipAttribute("SchoolModel", "CourseInstructor", "Course", RelationshipMultiplicity.Many, typeof(QueryPerformance.Course), "Person", RelationshipMultiplicity.Many, typeof(QueryPerformance.Person))]
+#endregion
+
 namespace QueryPerformance {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.Metadata.Edm;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.Metadata.Edm;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     
