@@ -690,7 +690,7 @@ namespace QueryPerformance {
             set {
                 this.OnTimestampChanging(value);
                 this.ReportPropertyChanging("Timestamp");
-                _Timestamp = StructuralObject.SetValidValue(value, true);
+                _Timestamp = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Timestamp");
                 this.OnTimestampChanged();
             }
