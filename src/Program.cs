@@ -11,17 +11,17 @@ namespace QueryPerformance
         /// enumerated.
         /// </summary>
         static Func<SchoolEntities, int, IQueryable<Course>> compiledQuery =
-            CompiledQuery.Compile((SchoolEntities ctx, int did) =>
+            CompiledQuery.Compile((SchoolEntities ctx, int departmentId) =>
                 from c in ctx.Courses
-                where c.DepartmentID == did
+                where c.DepartmentID == departmentId
                 select c);  // select all properties
 
-        private static void GetCourses(int DepartmentId)
+        private static void GetCourses(int departmentId)
         {
             using (var ctx = new SchoolEntities())
             {
                 // Must be enumerated before ctx is disposed.
-                foreach (var course in compiledQuery(ctx, DepartmentId))
+                foreach (var course in compiledQuery(ctx, departmentId))
                 {
                     Console.WriteLine(course.Title);
                 }
