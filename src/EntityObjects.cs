@@ -164,8 +164,8 @@ namespace QueryPerformance
         {
             get
             {
-                // Reads only what is already loaded; if the reference has not been loaded or
-                // included in the query, this returns null, not the stored office assignment.
+                // With lazy loading on, as SchoolEntities sets it, the first read loads the stored
+                // office assignment; with it off, this returns null until loaded or included.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OfficeAssignment>("SchoolModel.FK_OfficeAssignment_Person", "OfficeAssignment").Value;
             }
             set
@@ -183,7 +183,7 @@ namespace QueryPerformance
             get
             {
                 // The reference object exposes Load and IsLoaded, which the getter of
-                // OfficeAssignment does not, for explicit lazy loading.
+                // OfficeAssignment does not, for explicit loading.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<OfficeAssignment>("SchoolModel.FK_OfficeAssignment_Person", "OfficeAssignment");
             }
             set
@@ -207,8 +207,8 @@ namespace QueryPerformance
         {
             get
             {
-                // The collection holds only grades already loaded or attached; an empty collection
-                // does not prove the student has no grades in the database.
+                // With lazy loading off, the collection holds only grades already loaded or attached;
+                // an empty collection does not prove the student has no grades in the database.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<StudentGrade>("SchoolModel.FK_StudentGrade_Student", "StudentGrade");
             }
             set
@@ -312,8 +312,8 @@ namespace QueryPerformance
             }
             set
             {
-                // CourseID holds the same value as the Course relationship; setting one does not,
-                // by the code shown here, update the other until the context syncs them.
+                // CourseID holds the same value as the Course relationship; this setter does not
+                // update the other, the context syncs them.
                 ReportPropertyChanging("CourseID");
                 _CourseID = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CourseID");
@@ -376,8 +376,8 @@ namespace QueryPerformance
         {
             get
             {
-                // Returns null unless the course was loaded, included or attached; the grade's
-                // CourseID can still be set while this is null.
+                // With lazy loading off, returns null unless the course was loaded, included or
+                // attached; the grade's CourseID can still be set while this is null.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Course>("SchoolModel.FK_StudentGrade_Course", "Course").Value;
             }
             set
